@@ -3,6 +3,8 @@ using UnityEngine.UI;
 
 public partial class GraphicColorChanger : MonoBehaviour
 {
+    Graphic currentGraphic;
+
     void Start()
     {
         currentGraphic = GetComponent<Graphic>();

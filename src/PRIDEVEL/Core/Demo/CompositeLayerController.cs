@@ -1,9 +1,13 @@
 using UnityEngine;
+using UnityEngine.UI;
 
 namespace PRIDEVEL.Core.Demo
 {
     public partial class CompositeLayerController : MonoBehaviour
     {
+        Camera compositeLayerCamera;
+        public RawImage underlay;
+
         void Start()
         {
             compositeLayerCamera = GetComponent<Camera>();
